@@ -84,7 +84,7 @@ namespace ExamplePlugin
 
         public void Execute(object parameter)
         {
-            string text = this._host.GetEditorContext().GetActiveDocument().GetDocumentText() ?? "";
+            string text = this._host.GetEditorContext().GetActiveDocument().GetDocumentText();
             int words = text.Split((char[])null, StringSplitOptions.RemoveEmptyEntries).Length;
             MessageBox.Show(this._host.GetNavContext().GetParentForm(), words + " words", "Word Count");
         }
